@@ -3,5 +3,5 @@
 using UnityEngine;
 
 public class UI2DSprite : MonoBehaviour {
-	public Color color = new Color(1, 1, 1, 1);
+	public Color color;
 }
