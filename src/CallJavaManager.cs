@@ -24,7 +24,7 @@ public class CallJavaManager : MonoBehaviour
                 // Names CallJavaManager and CallbackVideo as the target for the native reply.
                 agent.CallStatic<string>("SendEventToNative","banner","CallJavaManager,CallbackVideo");
             }
-            catch (System.Exception e){
+            catch (System.Exception){
             }
         }
         Debug.Log("showBnner");
@@ -50,7 +50,7 @@ public class CallJavaManager : MonoBehaviour
             {
                 agent.CallStatic<string>("SendEventToNative", "closeBanner", "CallJavaManager,CallbackVideo");
             }
-            catch (System.Exception e){
+            catch (System.Exception){
             }
         }
         else
@@ -65,7 +65,7 @@ public class CallJavaManager : MonoBehaviour
             {
                 agent.CallStatic<string>("SendEventToNative", "interstitial", "CallJavaManager,CallbackVideo");
             }
-            catch (System.Exception e)
+            catch (System.Exception)
             {
             }
         }
@@ -79,7 +79,7 @@ public class CallJavaManager : MonoBehaviour
             {
                 agent.CallStatic<string>("SendEventToNative", "rewardVideo", "CallJavaManager,CallbackVideo");
             }
-            catch (System.Exception e){
+            catch (System.Exception){
             }
         }
         Debug.Log("rewardVideo");
